@@ -8,7 +8,7 @@ public class botonLogros : MonoBehaviour {
 	ColorBlock Inhabilitado;
 	// Use this for initialization
 	void Start () {
-
+		PlayGamesPlatform.Activate();
 	}
 	
 	// Update is called once per frame

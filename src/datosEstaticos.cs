@@ -1,0 +1,3 @@
+public class datosEstaticos {
+	public static bool sonidoOn = true;
+}
